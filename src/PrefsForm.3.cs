@@ -12,6 +12,42 @@ namespace FenlaLia
     {
         #region TAB_DOC_FORMAT UI
 
+        // The options of each "Followed by" combo, and the text shown for each, index for index.
+        // Each Opts table lists the values that ReadBackDocFormatTab decodes the same combo with.
+        private static readonly FollowWith[] cXmlEntryFollowTagOpts = { FollowWith.Nothing, FollowWith.Space, FollowWith.Indent, FollowWith.Newline };
+        private static readonly string[] cXmlEntryFollowTagNames = { "Nothing", "A space", "An indent", "A new line" };
+        private static readonly FollowWith[] cXmlEntryFollowNewlineOpts = { FollowWith.Nothing, FollowWith.Space, FollowWith.Indent, FollowWith.AlignColumn };
+        private static readonly string[] cXmlEntryFollowNewlineNames = { "Nothing", "A space", "An indent", "Align with the text" };
+        private static readonly FollowWith[] cXmlEntryFollowBodyOpts = { FollowWith.Nothing, FollowWith.Space, FollowWith.Indent, FollowWith.Newline, FollowWith.AlignColumn };
+        private static readonly string[] cXmlEntryFollowBodyNames = { "Nothing", "A space", "An indent", "A new line", "A new line, aligned" };
+        private static readonly FollowWith[] cXmlGroupFollowTagOpts = cXmlEntryFollowTagOpts;
+        private static readonly string[] cXmlGroupFollowTagNames = cXmlEntryFollowTagNames;
+        private static readonly FollowWith[] cXmlGroupFollowNewlineOpts = cXmlEntryFollowNewlineOpts;
+        private static readonly string[] cXmlGroupFollowNewlineNames = cXmlEntryFollowNewlineNames;
+        private static readonly FollowWith[] cXmlGroupFollowBodyOpts = cXmlEntryFollowBodyOpts;
+        private static readonly string[] cXmlGroupFollowBodyNames = cXmlEntryFollowBodyNames;
+        private static readonly FollowWith[] cXmlSingleFollowTagOpts = { FollowWith.Nothing, FollowWith.Space, FollowWith.Indent };
+        private static readonly string[] cXmlSingleFollowTagNames = { "Nothing", "A space", "An indent" };
+        private static readonly FollowWith[] cXmlSingleFollowBodyOpts = cXmlSingleFollowTagOpts;
+        private static readonly string[] cXmlSingleFollowBodyNames = cXmlSingleFollowTagNames;
+
+        private static readonly FollowWith[] cDoxyEntryFollowTagWithOpts = { FollowWith.Space, FollowWith.Indent, FollowWith.Newline };
+        private static readonly string[] cDoxyEntryFollowTagWithNames = { "A space", "An indent", "A new line" };
+        private static readonly FollowWith[] cDoxyEntryFollowNewlineOpts = cXmlEntryFollowNewlineOpts;
+        private static readonly string[] cDoxyEntryFollowNewlineNames = cXmlEntryFollowNewlineNames;
+        private static readonly FollowWith[] cDoxyEntryFollowBodyOpts = { FollowWith.Nothing };
+        private static readonly string[] cDoxyEntryFollowBodyNames = { "(No closing tag)" };
+        private static readonly FollowWith[] cDoxyGroupFollowTagOpts = cDoxyEntryFollowTagWithOpts;
+        private static readonly string[] cDoxyGroupFollowTagNames = cDoxyEntryFollowTagWithNames;
+        private static readonly FollowWith[] cDoxyGroupFollowNewlineOpts = cXmlEntryFollowNewlineOpts;
+        private static readonly string[] cDoxyGroupFollowNewlineNames = cXmlEntryFollowNewlineNames;
+        private static readonly FollowWith[] cDoxyGroupFollowBodyOpts = cDoxyEntryFollowBodyOpts;
+        private static readonly string[] cDoxyGroupFollowBodyNames = cDoxyEntryFollowBodyNames;
+        private static readonly FollowWith[] cDoxySingleFollowTagOpts = { FollowWith.Space, FollowWith.Indent };
+        private static readonly string[] cDoxySingleFollowTagNames = { "A space", "An indent" };
+        private static readonly FollowWith[] cDoxySingleFollowBodyOpts = cDoxySingleFollowTagOpts;
+        private static readonly string[] cDoxySingleFollowBodyNames = cDoxySingleFollowTagNames;
+
         /// <summary>
         /// Builds the list of Doc Comment Blocks based on a Preferences Set.
         /// </summary>

@@ -256,6 +256,22 @@ namespace FenlaLia
 
     private bool mAreMenuOptionsChanged = false;
 
+    /// <summary>
+    /// Pairs of a language name and the file types its PrefSet applies to.
+    /// </summary>
+    private static readonly string[] mLangList =
+    {
+      "C and C++", "c;cpp;cxx;cc;h;hpp;hxx;inl",
+      "C#", "cs",
+      "Java", "java",
+      "Visual Basic", "vb"
+    };
+
+    /// <summary>
+    /// The custom swatches shared by the two doc box colour dialogs.
+    /// </summary>
+    private int[] mCustomColours;
+
     private IContainer components;
     private Button uSetButton;
     private Button uCancelButton;

@@ -1,0 +1,141 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using Microsoft.Win32;
+using NUnit.Framework;
+
+namespace FenlaLia.Tests
+{
+    /// <summary>
+    /// Opens the Options dialog on a fresh prefs folder, and answers the dialogs it shows.
+    /// </summary>
+    [Apartment(ApartmentState.STA)]
+    public abstract class DialogFixture
+    {
+        protected string mPrefsFolder;
+        protected PrefsForm mForm;
+        protected readonly List<string> mMessages = new List<string>();
+        private readonly Queue<Action<Form>> mAnswers = new Queue<Action<Form>>();
+        private readonly List<Form> mAnswered = new List<Form>();
+        private System.Windows.Forms.Timer mAnswerTimer;
+
+        [SetUp]
+        public void SetUpPrefsFolder()
+        {
+            mPrefsFolder = Path.Combine(Path.GetTempPath(), "FenlaLiaTests", Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(mPrefsFolder);
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Elrevan\ElrevanUtils"))
+            {
+                key.SetValue("PrefsFolder", mPrefsFolder);
+                key.SetValue("PrefsApplication", Path.Combine(TestContext.CurrentContext.TestDirectory, "FenlaLia.exe"));
+            }
+            // A new start of the program: no preferences document is held yet
+            typeof(PrefsForm).GetField("mPrefsXml", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            Program.mSolutionPath = Program.mProjectPath = null;
+        }
+
+        [TearDown]
+        public void CloseDialog()
+        {
+            if (mAnswerTimer != null)
+                mAnswerTimer.Dispose();
+            mAnswerTimer = null;
+            mAnswers.Clear();
+            mAnswered.Clear();
+            mMessages.Clear();
+            if (mForm != null)
+                mForm.Dispose();
+            mForm = null;
+            Directory.Delete(mPrefsFolder, true);
+        }
+
+        protected string PrefsFile
+        {
+            get { return Path.Combine(mPrefsFolder, "Prefs.xml"); }
+        }
+
+        protected void WritePrefs(string xml)
+        {
+            File.WriteAllText(PrefsFile, "<?xml version=\"1.0\"?><Prefs>" + xml + "</Prefs>");
+        }
+
+        /// <summary>
+        /// The value of a pref in the saved Prefs.xml, or null.
+        /// </summary>
+        protected string SavedPref(string path)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.Load(PrefsFile);
+            XmlNode node = doc.SelectSingleNode("/Prefs/" + path + "/@value");
+            return node == null ? null : node.Value;
+        }
+
+        protected PrefsForm Open()
+        {
+            Answer();
+            mForm = new PrefsForm();
+            mForm.Show();
+            return mForm;
+        }
+
+        protected T Get<T>(string name) where T : Control
+        {
+            return (T)mForm.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// Shows the control's tab, as a user would before using it.
+        /// </summary>
+        protected T Show<T>(string name) where T : Control
+        {
+            T control = Get<T>(name);
+            for (Control parent = control.Parent; parent != null; parent = parent.Parent)
+                if (parent is TabPage)
+                    Get<TabControl>("uTabControl").SelectedTab = (TabPage)parent;
+            return control;
+        }
+
+        protected void Click(string buttonName)
+        {
+            Show<Button>(buttonName).PerformClick();
+        }
+
+        /// <summary>
+        /// Answers the next dialogs that open, in turn; any further one is closed. Each dialog's text is kept in mMessages.
+        /// </summary>
+        protected void Answer(params Action<Form>[] answers)
+        {
+            foreach (Action<Form> answer in answers)
+                mAnswers.Enqueue(answer);
+            if (mAnswerTimer != null)
+                return;
+            mAnswerTimer = new System.Windows.Forms.Timer { Interval = 50 };
+            mAnswerTimer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (form is PrefsForm || !form.Visible || mAnswered.Contains(form))
+                        continue;
+                    mAnswered.Add(form);
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    mMessages.Add(text != null ? (string)text.GetValue(form) : form.Text);
+                    if (mAnswers.Count > 0)
+                        mAnswers.Dequeue()(form);
+                    else
+                        form.Close();
+                }
+            };
+            mAnswerTimer.Start();
+        }
+
+        protected static Action<Form> Press(string buttonText)
+        {
+            return form => form.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == buttonText).PerformClick();
+        }
+    }
+}
