@@ -311,16 +311,17 @@ namespace FenlaLia
         }
 
         /// <summary>
-        /// Returns the prefix character, @ or \, used by JavaDoc and Qt style blocks - mDoxyPrefix otherwise
+        /// Returns the prefix character, @ or \, used by JavaDoc and Doxygen style blocks - mDoxyPrefix otherwise
         /// </summary>
         /// <returns></returns>
         private string DoxygenPrefix() 
         {
             string cs_name = GetCommentStyleName( false );
-            // JavaDoc blocks always use "@"; every other style uses the configured mDoxyPrefix.
+            // JavaDoc blocks always use "@" and Doxygen blocks "\"; any other style uses the
+            // configured mDoxyPrefix.
             if( cs_name == "JavaDoc" )
                 return "@";
-            else if( cs_name == "Qt" )
+            else if( cs_name == "Doxygen" )
                 return "\\";
             return mDoxyPrefix; 
         }

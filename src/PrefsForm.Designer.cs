@@ -59,6 +59,7 @@ namespace FenlaLia {
             SetPref("DocComment", "SummaryOnlyForBases", CheckBoxToText(uSuppressForBasesCheckBox));
             SetPref("DocComment", "AddSeeForOverrides", CheckBoxToText(uSeeAlsoForOverridesCheckBox));
             SetPref("DocComment", "SummaryOnlyForOverrides", CheckBoxToText(uSuppressForOverridesCheckBox));
+            SetPref("DocComment", "GenerateInheritdoc", uOverrideSeeInheritComboBox.Text == "inheritdoc" ? "true" : "false");
             SetPref("DocComment", "DocAllAddFileHeader", CheckBoxToText(uDocAllAddFileHeaderCheckBox));
             SetPref("Variables", "StyleCop", CheckBoxToText(uStyleCopCheckBox));
             SetPref("DocComment", "AutoDocReplacements", CheckBoxToText(uAutoDocReplsCheckBox));
@@ -84,10 +85,10 @@ namespace FenlaLia {
             SetPref("DocComment", "LiveCommentUpdate", CheckBoxToText(uLiveUpdateOption));
             SetPref("DocComment", "LiveSLCommentUpdate", CheckBoxToText(uLiveUpdateOption));
             SetPref("DocComment", "LiveTabNav", CheckBoxToText(uLiveTabNavOption));
+            SetPref("DocComment", "LiveCommentCreation", CheckBoxToText(uLiveCreateCheckBox));
             if (oldLiveUpdate != GetPrefBool("DocComment", "LiveCommentUpdate", true, null) || oldLiveCreate != GetPrefBool("DocComment", "LiveCommentCreation", true, null) || oldLiveTabNav != GetPrefBool("DocComment", "LiveTabNav", false, null)) {
                 liveSettingsChanged = true;
             }
-            SetPref("DocComment", "LiveCommentCreation", CheckBoxToText(uLiveCreateCheckBox));
             SetPref("DocComment", "ConvertEntities", CheckBoxToText(uConvertEntitiesOption));
             SetPref("DocComment", "ConvertDoubleSlashComments", mConvertDoubleSlashComments ? "true" : "false");
             SetPref("DocComment", "TidyOnPaste", CheckBoxToText(uTidyPasteCheckBox));
