@@ -124,10 +124,18 @@ namespace FenlaLia.Tests
                     mAnswered.Add(form);
                     FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     mMessages.Add(text != null ? (string)text.GetValue(form) : form.Text);
-                    if (mAnswers.Count > 0)
-                        mAnswers.Dequeue()(form);
-                    else
+                    try
+                    {
+                        if (mAnswers.Count > 0)
+                            mAnswers.Dequeue()(form);
+                        else
+                            form.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        mMessages.Add("Answer failed: " + ex.Message);
                         form.Close();
+                    }
                 }
             };
             mAnswerTimer.Start();
