@@ -34,8 +34,7 @@ namespace FenlaLia.Tests
                 key.SetValue("PrefsFolder", mPrefsFolder);
                 key.SetValue("PrefsApplication", Path.Combine(TestContext.CurrentContext.TestDirectory, "FenlaLia.exe"));
             }
-            // A new start of the program: no preferences document is held yet
-            typeof(PrefsForm).GetField("mPrefsXml", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            ForgetPrefsDocument();
             Program.mSolutionPath = Program.mProjectPath = null;
         }
 
@@ -65,13 +64,13 @@ namespace FenlaLia.Tests
         }
 
         /// <summary>
-        /// The value of a pref in the saved Prefs.xml, or null.
+        /// The value of a pref (or another attribute of an element) in the saved Prefs.xml, or null.
         /// </summary>
-        protected string SavedPref(string path)
+        protected string SavedPref(string path, string attribute = "value")
         {
             XmlDocument doc = new XmlDocument();
             doc.Load(PrefsFile);
-            XmlNode node = doc.SelectSingleNode("/Prefs/" + path + "/@value");
+            XmlNode node = doc.SelectSingleNode("/Prefs/" + path + "/@" + attribute);
             return node == null ? null : node.Value;
         }
 
@@ -81,6 +80,22 @@ namespace FenlaLia.Tests
             mForm = new PrefsForm();
             mForm.Show();
             return mForm;
+        }
+
+        /// <summary>
+        /// Closes the dialog and opens it again, as a new start of the program would.
+        /// </summary>
+        protected void Reopen()
+        {
+            mForm.Dispose();
+            ForgetPrefsDocument();
+            Open();
+        }
+
+        private static void ForgetPrefsDocument()
+        {
+            // A new start of the program holds no preferences document yet
+            typeof(PrefsForm).GetField("mPrefsXml", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
 
         protected T Get<T>(string name) where T : Control
@@ -103,6 +118,14 @@ namespace FenlaLia.Tests
         protected void Click(string buttonName)
         {
             Show<Button>(buttonName).PerformClick();
+        }
+
+        /// <summary>
+        /// Clicks a PictureBox (a swatch or a drop menu), as the mouse would.
+        /// </summary>
+        protected void ClickPicture(string pictureName)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Show<PictureBox>(pictureName), new object[] { EventArgs.Empty });
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -35,9 +34,7 @@ namespace FenlaLia.Tests
             Click("uSetButton");
 
             Assert.AreEqual("\\", SavedPref("Doxygen/CommandPrefix"));
-            typeof(PrefsForm).GetField("mPrefsXml", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            mForm.Dispose();
-            Open();
+            Reopen();
             Assert.AreEqual("Doxygen", Get<ComboBox>("uCommentStyleCombo").Text);
         }
 

@@ -1,5 +1,4 @@
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -15,11 +14,9 @@ namespace FenlaLia.Tests
         {
             Open();
             Assert.IsFalse(Get<Button>("uQuickSetupButton1").Enabled);
-            mForm.Dispose();
-            typeof(PrefsForm).GetField("mPrefsXml", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             File.Copy(Path.Combine(TestContext.CurrentContext.TestDirectory, "ElrevanUtilsWizard.exe"), Path.Combine(mPrefsFolder, "ElrevanUtilsWizard.exe"));
 
-            Open();
+            Reopen();
             Assert.IsTrue(Get<Button>("uQuickSetupButton2").Enabled);
             Get<ComboBox>("uUserNameComboBox").Text = "Ann";
             Get<TextBox>("uDateFormatTextBox").Text = " ";
