@@ -83,6 +83,36 @@ namespace FenlaLia.Tests
         }
 
         /// <summary>
+        /// Starts the program with these arguments, uses its dialog, then closes it.
+        /// </summary>
+        protected void Start(Action useDialog, params string[] args)
+        {
+            Answer();
+            Exception failure = null;
+            System.Windows.Forms.Timer started = new System.Windows.Forms.Timer { Interval = 50 };
+            started.Tick += delegate
+            {
+                mForm = Application.OpenForms.OfType<PrefsForm>().FirstOrDefault();
+                if (mForm == null)
+                    return;
+                started.Dispose();
+                try
+                {
+                    useDialog();
+                }
+                catch (Exception ex)
+                {
+                    failure = ex;
+                }
+                mForm.Close();
+            };
+            started.Start();
+            typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { args });
+            if (failure != null)
+                throw failure;
+        }
+
+        /// <summary>
         /// Closes the dialog and opens it again, as a new start of the program would.
         /// </summary>
         protected void Reopen()
