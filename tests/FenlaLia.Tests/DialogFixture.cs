@@ -68,9 +68,17 @@ namespace FenlaLia.Tests
         /// </summary>
         protected string SavedPref(string path, string attribute = "value")
         {
+            return XmlValue(PrefsFile, "/Prefs/" + path + "/@" + attribute);
+        }
+
+        /// <summary>
+        /// The value of the node at xpath in an XML file, or null.
+        /// </summary>
+        protected static string XmlValue(string file, string xpath)
+        {
             XmlDocument doc = new XmlDocument();
-            doc.Load(PrefsFile);
-            XmlNode node = doc.SelectSingleNode("/Prefs/" + path + "/@" + attribute);
+            doc.Load(file);
+            XmlNode node = doc.SelectSingleNode(xpath);
             return node == null ? null : node.Value;
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using System.Xml;
 using Microsoft.Win32;
 using NUnit.Framework;
 
@@ -13,13 +12,6 @@ namespace FenlaLia.Tests
     /// </summary>
     public class PrefsFileTests : DialogFixture
     {
-        private static string Value(string file, string path)
-        {
-            XmlDocument doc = new XmlDocument();
-            doc.Load(file);
-            return doc.SelectSingleNode(path + "/@value").Value;
-        }
-
         [Test]
         public void CustomFilesOnTheRulesPathAreMergedAtStart()
         {
@@ -59,7 +51,7 @@ namespace FenlaLia.Tests
 
                 Get<TextBox>("uDateFormatTextBox").Text = "yyyy";
                 Click("uApplyButton");
-                Assert.AreEqual("yyyy", Value(prefSets, "/Prefs/DocComment/DateFormat"));
+                Assert.AreEqual("yyyy", XmlValue(prefSets, "/Prefs/DocComment/DateFormat/@value"));
 
                 File.WriteAllText(prefSets, File.ReadAllText(prefSets).Replace("\"yyyy\"", "\"MMM\""));
                 Answer(Press("Yes"));
