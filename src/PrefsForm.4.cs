@@ -349,10 +349,10 @@ namespace FenlaLia
                             bool add = true;
                             foreach (XmlElement c in docNodeList)
                             {
-                                // Elements are matched by element name alone, not by their name
-                                // attribute, so among several PrefSet elements in the file only
-                                // the first is kept.
-                                if (c.Name == e.Name)
+                                // Elements are matched by element name, and PrefSet elements by
+                                // their name attribute too, compared case-insensitively as in
+                                // FindPrefSet, so each set in the file is kept.
+                                if (c.Name == e.Name && (e.Name != "PrefSet" || c.GetAttribute("name").Equals(e.GetAttribute("name"), StringComparison.OrdinalIgnoreCase)))
                                 {
                                     add = false;
                                     break;
@@ -373,15 +373,17 @@ namespace FenlaLia
                 {
                     var newNode = mPrefsXml.ImportNode(c, true);
                     // Every existing child with the same element name is removed, not just the
-                    // first, so one imported element replaces all of its namesakes.
-                    while (true)
+                    // first, so one imported element replaces all of its namesakes; a PrefSet
+                    // only replaces the sets of its own name.
+                    for (XmlNode oldNode = mPrefsXml.DocumentElement.FirstChild, nextNode; oldNode != null; oldNode = nextNode)
                     {
-                        var oldNode = mPrefsXml.DocumentElement[newNode.Name];
-                        if (oldNode == null)
+                        nextNode = oldNode.NextSibling;
+                        var oldElement = oldNode as XmlElement;
+                        if (oldElement != null && oldElement.Name == c.Name
+                            && (c.Name != "PrefSet" || oldElement.GetAttribute("name").Equals(c.GetAttribute("name"), StringComparison.OrdinalIgnoreCase)))
                         {
-                            break;
+                            mPrefsXml.DocumentElement.RemoveChild(oldNode);
                         }
-                        mPrefsXml.DocumentElement.RemoveChild(oldNode);
                     }
 
                     mPrefsXml.DocumentElement.InsertBefore(newNode, mPrefsXml.DocumentElement.FirstChild);

@@ -17,11 +17,13 @@ namespace FenlaLia.Tests
         {
             string rules = Directory.CreateDirectory(Path.Combine(mPrefsFolder, "rules")).FullName;
             WritePrefs("<Misc><RulesPath value='" + rules + "'/></Misc><DocComment><DateFormat value='d'/></DocComment>"
-                + "<Doxygen><SuppressBriefTags value='false'/></Doxygen><Format><AccessLevelsToComment value='all'/></Format>");
+                + "<Doxygen><SuppressBriefTags value='false'/></Doxygen><Format><AccessLevelsToComment value='all'/></Format>"
+                + "<PrefSet name='c#' filetypes='cs'><DocComment><SingleLineMinColumn value='40'/></DocComment></PrefSet>");
             File.WriteAllText(Path.Combine(rules, "DocComment.xml"), "<DocComment><DateFormat value='yyyy'/></DocComment>");
             File.WriteAllText(Path.Combine(rules, "Doxygen.xml"), "<Doxygen><SuppressBriefTags value='true'/></Doxygen>");
             File.WriteAllText(Path.Combine(rules, "Format.xml"), "<Format><AccessLevelsToComment value='public'/></Format>");
-            File.WriteAllText(Path.Combine(rules, "PrefSets.xml"), "<Prefs><PrefSet name='Java' filetypes='java'><DocComment><SingleLineMinColumn value='60'/></DocComment></PrefSet></Prefs>");
+            File.WriteAllText(Path.Combine(rules, "PrefSets.xml"), "<Prefs><PrefSet name='Java' filetypes='java'><DocComment><SingleLineMinColumn value='60'/></DocComment></PrefSet>"
+                + "<PrefSet name='C#' filetypes='cs'><DocComment><SingleLineMinColumn value='50'/></DocComment></PrefSet></Prefs>");
 
             Open();
 
@@ -31,6 +33,8 @@ namespace FenlaLia.Tests
             Assert.AreEqual(Color.DarkGreen, Get<Button>("uStorePrefsOnPathButton").ForeColor);
             Click("uSetButton");
             Assert.AreEqual("60", SavedPref("PrefSet[@name='Java']/DocComment/SingleLineMinColumn"));
+            Assert.AreEqual("50", SavedPref("PrefSet[@name='C#']/DocComment/SingleLineMinColumn"));
+            Assert.IsNull(SavedPref("PrefSet[@name='c#']", "name"));
         }
 
         [Test]
