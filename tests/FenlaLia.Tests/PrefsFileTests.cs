@@ -18,7 +18,8 @@ namespace FenlaLia.Tests
             string rules = Directory.CreateDirectory(Path.Combine(mPrefsFolder, "rules")).FullName;
             WritePrefs("<Misc><RulesPath value='" + rules + "'/></Misc><DocComment><DateFormat value='d'/></DocComment>"
                 + "<Doxygen><SuppressBriefTags value='false'/></Doxygen><Format><AccessLevelsToComment value='all'/></Format>"
-                + "<PrefSet name='c#' filetypes='cs'><DocComment><SingleLineMinColumn value='40'/></DocComment></PrefSet>");
+                + "<PrefSet name='c#' filetypes='cs'><DocComment><SingleLineMinColumn value='40'/></DocComment></PrefSet>"
+                + "<PrefSet name='C++' filetypes='cpp'><DocComment><SingleLineMinColumn value='30'/></DocComment></PrefSet>");
             File.WriteAllText(Path.Combine(rules, "DocComment.xml"), "<DocComment><DateFormat value='yyyy'/></DocComment>");
             File.WriteAllText(Path.Combine(rules, "Doxygen.xml"), "<Doxygen><SuppressBriefTags value='true'/></Doxygen>");
             File.WriteAllText(Path.Combine(rules, "Format.xml"), "<Format><AccessLevelsToComment value='public'/></Format>");
@@ -35,6 +36,7 @@ namespace FenlaLia.Tests
             Assert.AreEqual("60", SavedPref("PrefSet[@name='Java']/DocComment/SingleLineMinColumn"));
             Assert.AreEqual("50", SavedPref("PrefSet[@name='C#']/DocComment/SingleLineMinColumn"));
             Assert.IsNull(SavedPref("PrefSet[@name='c#']", "name"));
+            Assert.AreEqual("30", SavedPref("PrefSet[@name='C++']/DocComment/SingleLineMinColumn"));
         }
 
         [Test]
