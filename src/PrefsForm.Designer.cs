@@ -139,8 +139,8 @@ namespace FenlaLia {
             FillCombo("DocComment", "LineHeader2", GetPrefString("DocComment", "LineHeader", "///", mPrefSetRoot) + " ", uBlankLineComboBox, mPrefSetRoot);
             FillCombo("DocComment", "SeparatorB", "////////////////////////////////////////////////////////////////////////////////////////////////////", uSeparatorBComboBox, mPrefSetRoot);
             int clipCol = GetPrefInt("DocComment", "SeparatorClipCol", -1, null);
-            uClipSepsField.Text = clipCol > 4 ? clipCol.ToString() : "100";
-            uClipSepsCheckBox.Checked = clipCol > 4;
+            uClipSepsField.Text = clipCol >= 4 ? clipCol.ToString() : "100";
+            uClipSepsCheckBox.Checked = clipCol >= 4;
             int blanksAbove = GetPrefInt("DocComment", "BlanksAbove", 1, mPrefSetRoot);
             int blanksAfterRegion = GetPrefInt("DocComment", "BlanksAfterRegion", 1, mPrefSetRoot);
             int blanksAfterScope = GetPrefInt("DocComment", "BlanksAfterScope", 0, mPrefSetRoot);
