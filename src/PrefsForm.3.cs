@@ -97,11 +97,11 @@ namespace FenlaLia
 
                 //Sanitise
                 if (!Enum.IsDefined(typeof(FollowWith), mEntryFollowTagWith))
-                    mEntryFollowBodyWith = FollowWith.Space;
+                    mEntryFollowTagWith = FollowWith.Space;
                 // A value read from XML can be any integer cast to FollowWith, so each field is
                 // checked with Enum.IsDefined before it is used as a dropdown selection.
                 if (!Enum.IsDefined(typeof(FollowWith), mEntryFollowNewlineWith))
-                    mEntryFollowBodyWith = FollowWith.Indent;
+                    mEntryFollowNewlineWith = FollowWith.Indent;
                 if (!Enum.IsDefined(typeof(FollowWith), mEntryFollowBodyWith))
                     mEntryFollowBodyWith = FollowWith.Space;
 
@@ -1039,6 +1039,7 @@ namespace FenlaLia
                     {
                         xmlDocument.Save(filename);
                     }
+                    dlg.Dispose();
                     return;
                 }
 
@@ -1054,6 +1055,7 @@ namespace FenlaLia
                     {
                         xmlDocument.Save(filename);
                     }
+                    dlg.Dispose();
                     return;
                 }
 
@@ -1069,6 +1071,7 @@ namespace FenlaLia
                     {
                         xmlDocument.Save(filename);
                     }
+                    dlg.Dispose();
                     return;
                 }
 
