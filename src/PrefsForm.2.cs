@@ -704,6 +704,7 @@ namespace FenlaLia
                         catch { }
                         regKey.SetValue(@"PrefsFolder", mydocs, RegistryValueKind.String);
                     }
+                    regKey.Close();
                 }
             }
             catch { }

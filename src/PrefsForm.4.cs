@@ -451,6 +451,7 @@ namespace FenlaLia
                 {
                     System.Threading.Thread.Sleep(1000);
                 }
+                processQuickSetup.Dispose();
             }
             System.Threading.Thread.Sleep(50);
 

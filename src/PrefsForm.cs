@@ -113,8 +113,10 @@ namespace FenlaLia
       try
       {
         RegistryKey userRoot = Registry.CurrentUser;
-        RegistryKey dlgKey = userRoot.OpenSubKey(@"Software\Elrevan\ElrevanUtils");
-        val = dlgKey.GetValue(name).ToString();
+        using (RegistryKey dlgKey = userRoot.OpenSubKey(@"Software\Elrevan\ElrevanUtils"))
+        {
+          val = dlgKey.GetValue(name).ToString();
+        }
       }
       catch
       {
@@ -142,10 +144,12 @@ namespace FenlaLia
       try
       {
         RegistryKey userRoot = Registry.CurrentUser;
-        RegistryKey dlgKey = userRoot.OpenSubKey(@"Software\Elrevan\ElrevanUtils");
-        // The unboxing cast only succeeds for a DWORD value. A string or QWORD stored under the
-        // same name throws and yields the default, and so does a missing key or value.
-        val = (int)dlgKey.GetValue(name);
+        using (RegistryKey dlgKey = userRoot.OpenSubKey(@"Software\Elrevan\ElrevanUtils"))
+        {
+          // The unboxing cast only succeeds for a DWORD value. A string or QWORD stored under the
+          // same name throws and yields the default, and so does a missing key or value.
+          val = (int)dlgKey.GetValue(name);
+        }
       }
       catch
       {
@@ -167,6 +171,7 @@ namespace FenlaLia
           // The value is written as a DWORD so that the (int) cast in ReadRegInt can read it back.
           // Any failure to create the key or write the value is silently ignored.
           dlgKey.SetValue(name, val, RegistryValueKind.DWord);
+          dlgKey.Close();
         }
       }
       catch
