@@ -437,11 +437,11 @@ namespace FenlaLia
 
             ApplySettings(false);
 
-            ProcessStartInfo wizardScaleInfo = new ProcessStartInfo(quickSetupExePath)
+            ProcessStartInfo quickSetupStartInfo = new ProcessStartInfo(quickSetupExePath)
             {
                 UseShellExecute = true
             };
-            Process processQuickSetup = Process.Start(wizardScaleInfo);
+            Process processQuickSetup = Process.Start(quickSetupStartInfo);
             if (processQuickSetup != null)
             {
                 // Polls once a second on the UI thread, so the dialog is blocked and does not
@@ -637,22 +637,22 @@ namespace FenlaLia
             {
                 return;
             }
-            string s = item.Tag as string;
+            string languageName = item.Tag as string;
             // The global item's tag maps to an empty string, which SelectNewLanguage and
             // FindPrefSet treat as the global set. mLangNotified also keys global under this empty
             // string.
-            if (s == "_global")
+            if (languageName == "_global")
             {
-                s = string.Empty;
+                languageName = string.Empty;
             }
-            SelectNewLanguage(s);
+            SelectNewLanguage(languageName);
 
             // Each selection shows its explanation only once, for as long as mLangNotified keeps
             // its entries.
-            if (!mLangNotified.Contains(s))
+            if (!mLangNotified.Contains(languageName))
             {
-                mLangNotified.Add(s);
-                if (string.IsNullOrEmpty(s))
+                mLangNotified.Add(languageName);
+                if (string.IsNullOrEmpty(languageName))
                 {
                     MessageBox.Show(this,
                         "You are now editing global settings on the Style and Format tabs. These "
@@ -663,8 +663,8 @@ namespace FenlaLia
                 else
                 {
                     MessageBox.Show(this,
-                        "You are now editing specialised settings for " + s + " on the Style and "
-                        + "Format tabs, which will override the global settings when editing " + s + " code."
+                        "You are now editing specialised settings for " + languageName + " on the Style and "
+                        + "Format tabs, which will override the global settings when editing " + languageName + " code."
                         + Environment.NewLine + Environment.NewLine
                         + "To return to editing global settings or specialised settings for other "
                         + "languages, choose again from the drop-down menu.",
@@ -683,8 +683,8 @@ namespace FenlaLia
             {
                 return;
             }
-            string s = item.Tag as string;
-            if (s == "_global" || string.IsNullOrEmpty(s))
+            string languageName = item.Tag as string;
+            if (languageName == "_global" || string.IsNullOrEmpty(languageName))
             {
                 return;   // Shouldn't be allowed to be set, anyway
             }
@@ -692,13 +692,13 @@ namespace FenlaLia
             // mPrefSetRoot off it, so the set is detached only once nothing points at it.
             SelectNewLanguage(string.Empty);
 
-            XmlElement el = FindPrefSet(s, false);
+            XmlElement el = FindPrefSet(languageName, false);
             if (el != null && el.ParentNode != null)
             {
                 el.ParentNode.RemoveChild(el);
                 MessageBox.Show(this,
-                    "The specialised settings for " + s
-                    + " have been cleared. The global settings will now apply when editing " + s + " code."
+                    "The specialised settings for " + languageName
+                    + " have been cleared. The global settings will now apply when editing " + languageName + " code."
                     + Environment.NewLine + Environment.NewLine
                     + "The Style and Format tabs are now editing the global settings.",
                     "Elrevan", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -118,15 +118,15 @@ namespace FenlaLia
             {
                 bool suppressAuthor = false;
                 bool suppressDate = false;
-                string text = GetPrefString("DocComment", "SuppressAuthor", "-");
-                string text2 = GetPrefString("DocComment", "SuppressDate", "-");
+                string suppressAuthorText = GetPrefString("DocComment", "SuppressAuthor", "-");
+                string suppressDateText = GetPrefString("DocComment", "SuppressDate", "-");
                 // The two DocComment keys are used only when both are stored; "-" marks an absent
                 // key. Otherwise DocXml style reads one shared flag, and other styles read the two
                 // Doxygen keys.
-                if (text != "-" && text2 != "-")
+                if (suppressAuthorText != "-" && suppressDateText != "-")
                 {
-                    suppressAuthor = StringToBool(text, false);
-                    suppressDate = StringToBool(text2, false);
+                    suppressAuthor = StringToBool(suppressAuthorText, false);
+                    suppressDate = StringToBool(suppressDateText, false);
                 }
                 else
                 {
@@ -316,10 +316,10 @@ namespace FenlaLia
             }
         }
 
-        private void AddShowInMenuOption(CheckedListBox uMainMenuList, string menuId, string cmdName, string UiText, bool defaultState)
+        private void AddShowInMenuOption(CheckedListBox menuList, string menuId, string cmdName, string uiText, bool defaultState)
         {
-            CmdItem item = new CmdItem(menuId, cmdName, UiText, defaultState);
-            uMainMenuList.Items.Add(item, item.IsChecked);
+            CmdItem item = new CmdItem(menuId, cmdName, uiText, defaultState);
+            menuList.Items.Add(item, item.IsChecked);
         }
 
         /// <summary>
@@ -564,15 +564,15 @@ namespace FenlaLia
             return result;
         }
 
-        public static bool StringToBool(string firstChar, bool defaultValue)
+        public static bool StringToBool(string text, bool defaultValue)
         {
             // Only the first character decides, lower-cased only when the value is longer than one
             // character: "Yes" and "true" give true, while a lone "Y" gives defaultValue. A null
             // value throws.
-            if (firstChar.Length > 1)
-                firstChar = firstChar.Substring(0, 1).ToLower();
-            if (@"yt1".Contains(firstChar)) return true;
-            if (@"nf0".Contains(firstChar)) return false;
+            if (text.Length > 1)
+                text = text.Substring(0, 1).ToLower();
+            if (@"yt1".Contains(text)) return true;
+            if (@"nf0".Contains(text)) return false;
             return defaultValue;
         }
 
