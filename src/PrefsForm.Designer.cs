@@ -205,19 +205,19 @@ namespace FenlaLia {
             mSuppressFormatChanges = false;
         }
         private void SetUpLiveAidsTab() {
-            mDocBoxFillColour = GetPrefColour("DocBox", "FillColour", default(Color?), mPrefSetRoot);
-            mDocBoxBorderColour = GetPrefColour("DocBox", "BorderColour", default(Color?), mPrefSetRoot);
+            mDocBoxFillColour = GetPrefColour("DocBox", "FillColour", null, mPrefSetRoot);
+            mDocBoxBorderColour = GetPrefColour("DocBox", "BorderColour", null, mPrefSetRoot);
             if (!mDocBoxFillColour.HasValue) {
                 uCustomColourOption.Checked = false;
                 uDefaultColourOption.Checked = true;
-                mDocBoxBorderColour = default(Color?);
+                mDocBoxBorderColour = null;
                 uCustomFillColour.BackColor = cDocBoxDefaultFillCol;
                 uCustomBorderColour.BackColor = cDocBoxDefaultBorderCol;
             } else {
                 uDefaultColourOption.Checked = false;
                 uCustomColourOption.Checked = true;
                 if (!mDocBoxBorderColour.HasValue) {
-                    mDocBoxBorderColour = new Color?(cDocBoxDefaultBorderCol);
+                    mDocBoxBorderColour = cDocBoxDefaultBorderCol;
                 }
                 uCustomFillColour.BackColor = mDocBoxFillColour.Value;
                 uCustomBorderColour.BackColor = mDocBoxBorderColour.Value;
@@ -229,11 +229,11 @@ namespace FenlaLia {
             string oldFillColour = GetPrefString("DocBox", "FillColour", "X", null);
             string oldBorderColour = GetPrefString("DocBox", "BorderColour", "X", null);
             if (!uCustomColourOption.Checked) {
-                mDocBoxBorderColour = default(Color?);
-                mDocBoxFillColour = default(Color?);
+                mDocBoxBorderColour = null;
+                mDocBoxFillColour = null;
             } else {
-                mDocBoxFillColour = new Color?(uCustomFillColour.BackColor);
-                mDocBoxBorderColour = new Color?(uCustomBorderColour.BackColor);
+                mDocBoxFillColour = uCustomFillColour.BackColor;
+                mDocBoxBorderColour = uCustomBorderColour.BackColor;
             }
             SetPref("DocBox", "Enabled", CheckBoxToText(uDocBoxEnableOption), mPrefSetRoot);
             SetPref("DocBox", "FillColour", mDocBoxFillColour, mPrefSetRoot);
@@ -394,20 +394,19 @@ namespace FenlaLia {
                     FollowWith.Indent
                 });
             }
-            XmlElement root = mPrefSetRoot;
-            SetPref("Format", "EntrySuppressNewlines", CheckBoxToText(uEntrySuppressNewlines), root);
-            SetPref("Format", "GroupSuppressNewlines", CheckBoxToText(uGroupSuppressNewlines), root);
-            SetPref("Format", "AlignBlockStartColumns", CheckBoxToText(uAlignBlockStartColumnCheckBox), root);
-            SetPref("DocComment", "WordWrapColumn", uWordWrapCheckBox.Checked ? uWordWrapColumnTextBox.Text : "0", root);
-            SetPref("DocComment", "WordWrapRelative", uWordWrapTypeComboBox.SelectedIndex == 0 ? "true" : "false", root);
-            WriteFollowWithPref("EntryTag", mEntryFollowTagWith, root);
-            WriteFollowWithPref("EntryNewline", mEntryFollowNewlineWith, root);
-            WriteFollowWithPref("EntryBody", mEntryFollowBodyWith, root);
-            WriteFollowWithPref("GroupTag", mGroupFollowTagWith, root);
-            WriteFollowWithPref("GroupNewline", mGroupFollowNewlineWith, root);
-            WriteFollowWithPref("GroupBody", mGroupFollowBodyWith, root);
-            WriteFollowWithPref("SingleTag", mSingleFollowTagWith, root);
-            WriteFollowWithPref("SingleBody", mSingleFollowBodyWith, root);
+            SetPref("Format", "EntrySuppressNewlines", CheckBoxToText(uEntrySuppressNewlines), mPrefSetRoot);
+            SetPref("Format", "GroupSuppressNewlines", CheckBoxToText(uGroupSuppressNewlines), mPrefSetRoot);
+            SetPref("Format", "AlignBlockStartColumns", CheckBoxToText(uAlignBlockStartColumnCheckBox), mPrefSetRoot);
+            SetPref("DocComment", "WordWrapColumn", uWordWrapCheckBox.Checked ? uWordWrapColumnTextBox.Text : "0", mPrefSetRoot);
+            SetPref("DocComment", "WordWrapRelative", uWordWrapTypeComboBox.SelectedIndex == 0 ? "true" : "false", mPrefSetRoot);
+            WriteFollowWithPref("EntryTag", mEntryFollowTagWith, mPrefSetRoot);
+            WriteFollowWithPref("EntryNewline", mEntryFollowNewlineWith, mPrefSetRoot);
+            WriteFollowWithPref("EntryBody", mEntryFollowBodyWith, mPrefSetRoot);
+            WriteFollowWithPref("GroupTag", mGroupFollowTagWith, mPrefSetRoot);
+            WriteFollowWithPref("GroupNewline", mGroupFollowNewlineWith, mPrefSetRoot);
+            WriteFollowWithPref("GroupBody", mGroupFollowBodyWith, mPrefSetRoot);
+            WriteFollowWithPref("SingleTag", mSingleFollowTagWith, mPrefSetRoot);
+            WriteFollowWithPref("SingleBody", mSingleFollowBodyWith, mPrefSetRoot);
         }
         private FollowWith DecodeFollowWithControl(ComboBox combobox, FollowWith[] followWith) {
             int index = combobox.SelectedIndex;

@@ -603,7 +603,6 @@ namespace FenlaLia
             for (int i = 0; i < mLangList.Length; i += 2)
             {
                 string lang = mLangList[i];
-                string exts = mLangList[i + 1];
                 ToolStripMenuItem parent = new ToolStripMenuItem();
                 parent.Text = lang;
                 parent.Checked = (mPrefSetRoot != null && mPrefSetRoot.GetAttribute("name") == lang);
@@ -814,8 +813,7 @@ namespace FenlaLia
             }
             foreach (var child in mPrefsXml.DocumentElement)
             {
-                var childNode = child as XmlNode;
-                var el = childNode as XmlElement;
+                var el = child as XmlElement;
                 // PrefSet names are compared case-insensitively.
                 if (el != null && el.Name == "PrefSet" && el.GetAttribute("name").Equals(languageName, StringComparison.OrdinalIgnoreCase))
                 {

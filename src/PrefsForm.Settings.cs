@@ -82,7 +82,6 @@ namespace FenlaLia
             uDateCultureCombo.Sorted = true;
             uDateCultureCombo.Items.Add("(Current culture)");
             object defaultItem = uDateCultureCombo.Items[0];
-            int i = 0;
             foreach (CultureInfo ci in CultureInfo.GetCultures(CultureTypes.AllCultures))
             {
                 if (!String.IsNullOrEmpty(ci.Name))
@@ -91,7 +90,6 @@ namespace FenlaLia
                     if (ci.Name == rawCultureName)
                         defaultItem = ci.DisplayName;
                 }
-                ++i;
             }
             uDateCultureCombo.SelectedItem = defaultItem;
 
