@@ -312,87 +312,23 @@ namespace FenlaLia {
             mSingleFollowTagWith = FollowWith.Indent;
             mSingleFollowBodyWith = FollowWith.Indent;
             if (IsDocXml()) {
-                mEntryFollowTagWith = DecodeFollowWithControl(uEntryFollowTagComboBox, new FollowWith[4] {
-                    FollowWith.Nothing,
-                    FollowWith.Space,
-                    FollowWith.Indent,
-                    FollowWith.Newline
-                });
-                mEntryFollowNewlineWith = DecodeFollowWithControl(uEntryFollowNewlineComboBox, new FollowWith[4] {
-                    FollowWith.Nothing,
-                    FollowWith.Space,
-                    FollowWith.Indent,
-                    FollowWith.AlignColumn
-                });
-                mEntryFollowBodyWith = DecodeFollowWithControl(uEntryFollowBodyComboBox, new FollowWith[5] {
-                    FollowWith.Nothing,
-                    FollowWith.Space,
-                    FollowWith.Indent,
-                    FollowWith.Newline,
-                    FollowWith.AlignColumn
-                });
-                mGroupFollowTagWith = DecodeFollowWithControl(uGroupFollowTagComboBox, new FollowWith[4] {
-                    FollowWith.Nothing,
-                    FollowWith.Space,
-                    FollowWith.Indent,
-                    FollowWith.Newline
-                });
-                mGroupFollowNewlineWith = DecodeFollowWithControl(uGroupFollowNewlineComboBox, new FollowWith[4] {
-                    FollowWith.Nothing,
-                    FollowWith.Space,
-                    FollowWith.Indent,
-                    FollowWith.AlignColumn
-                });
-                mGroupFollowBodyWith = DecodeFollowWithControl(uGroupFollowBodyComboBox, new FollowWith[5] {
-                    FollowWith.Nothing,
-                    FollowWith.Space,
-                    FollowWith.Indent,
-                    FollowWith.Newline,
-                    FollowWith.AlignColumn
-                });
-                mSingleFollowTagWith = DecodeFollowWithControl(uSingleFollowTagComboBox, new FollowWith[3] {
-                    FollowWith.Nothing,
-                    FollowWith.Space,
-                    FollowWith.Indent
-                });
-                mSingleFollowBodyWith = DecodeFollowWithControl(uSingleFollowBodyComboBox, new FollowWith[3] {
-                    FollowWith.Nothing,
-                    FollowWith.Space,
-                    FollowWith.Indent
-                });
+                mEntryFollowTagWith = DecodeFollowWithControl(uEntryFollowTagComboBox, cXmlEntryFollowTagOpts);
+                mEntryFollowNewlineWith = DecodeFollowWithControl(uEntryFollowNewlineComboBox, cXmlEntryFollowNewlineOpts);
+                mEntryFollowBodyWith = DecodeFollowWithControl(uEntryFollowBodyComboBox, cXmlEntryFollowBodyOpts);
+                mGroupFollowTagWith = DecodeFollowWithControl(uGroupFollowTagComboBox, cXmlGroupFollowTagOpts);
+                mGroupFollowNewlineWith = DecodeFollowWithControl(uGroupFollowNewlineComboBox, cXmlGroupFollowNewlineOpts);
+                mGroupFollowBodyWith = DecodeFollowWithControl(uGroupFollowBodyComboBox, cXmlGroupFollowBodyOpts);
+                mSingleFollowTagWith = DecodeFollowWithControl(uSingleFollowTagComboBox, cXmlSingleFollowTagOpts);
+                mSingleFollowBodyWith = DecodeFollowWithControl(uSingleFollowBodyComboBox, cXmlSingleFollowBodyOpts);
             } else {
-                mEntryFollowTagWith = DecodeFollowWithControl(uEntryFollowTagComboBox, new FollowWith[3] {
-                    FollowWith.Space,
-                    FollowWith.Indent,
-                    FollowWith.Newline
-                });
-                mEntryFollowNewlineWith = DecodeFollowWithControl(uEntryFollowNewlineComboBox, new FollowWith[4] {
-                    FollowWith.Nothing,
-                    FollowWith.Space,
-                    FollowWith.Indent,
-                    FollowWith.AlignColumn
-                });
-                mEntryFollowBodyWith = DecodeFollowWithControl(uEntryFollowBodyComboBox, new FollowWith[1]);
-                mGroupFollowTagWith = DecodeFollowWithControl(uGroupFollowTagComboBox, new FollowWith[3] {
-                    FollowWith.Space,
-                    FollowWith.Indent,
-                    FollowWith.Newline
-                });
-                mGroupFollowNewlineWith = DecodeFollowWithControl(uGroupFollowNewlineComboBox, new FollowWith[4] {
-                    FollowWith.Nothing,
-                    FollowWith.Space,
-                    FollowWith.Indent,
-                    FollowWith.AlignColumn
-                });
-                mGroupFollowBodyWith = DecodeFollowWithControl(uGroupFollowBodyComboBox, new FollowWith[1]);
-                mSingleFollowTagWith = DecodeFollowWithControl(uSingleFollowTagComboBox, new FollowWith[2] {
-                    FollowWith.Space,
-                    FollowWith.Indent
-                });
-                mSingleFollowBodyWith = DecodeFollowWithControl(uSingleFollowBodyComboBox, new FollowWith[2] {
-                    FollowWith.Space,
-                    FollowWith.Indent
-                });
+                mEntryFollowTagWith = DecodeFollowWithControl(uEntryFollowTagComboBox, cDoxyEntryFollowTagWithOpts);
+                mEntryFollowNewlineWith = DecodeFollowWithControl(uEntryFollowNewlineComboBox, cDoxyEntryFollowNewlineOpts);
+                mEntryFollowBodyWith = DecodeFollowWithControl(uEntryFollowBodyComboBox, cDoxyEntryFollowBodyOpts);
+                mGroupFollowTagWith = DecodeFollowWithControl(uGroupFollowTagComboBox, cDoxyGroupFollowTagOpts);
+                mGroupFollowNewlineWith = DecodeFollowWithControl(uGroupFollowNewlineComboBox, cDoxyGroupFollowNewlineOpts);
+                mGroupFollowBodyWith = DecodeFollowWithControl(uGroupFollowBodyComboBox, cDoxyGroupFollowBodyOpts);
+                mSingleFollowTagWith = DecodeFollowWithControl(uSingleFollowTagComboBox, cDoxySingleFollowTagOpts);
+                mSingleFollowBodyWith = DecodeFollowWithControl(uSingleFollowBodyComboBox, cDoxySingleFollowBodyOpts);
             }
             SetPref("Format", "EntrySuppressNewlines", CheckBoxToText(uEntrySuppressNewlines), mPrefSetRoot);
             SetPref("Format", "GroupSuppressNewlines", CheckBoxToText(uGroupSuppressNewlines), mPrefSetRoot);

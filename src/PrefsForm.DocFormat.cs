@@ -13,7 +13,7 @@ namespace FenlaLia
         #region TAB_DOC_FORMAT UI
 
         // The options of each "Followed by" combo, and the text shown for each, index for index.
-        // Each Opts table lists the values that ReadBackDocFormatTab decodes the same combo with.
+        // ReadBackDocFormatTab decodes each combo with the same Opts table.
         private static readonly FollowWith[] cXmlEntryFollowTagOpts = { FollowWith.Nothing, FollowWith.Space, FollowWith.Indent, FollowWith.Newline };
         private static readonly string[] cXmlEntryFollowTagNames = { "Nothing", "A space", "An indent", "A new line" };
         private static readonly FollowWith[] cXmlEntryFollowNewlineOpts = { FollowWith.Nothing, FollowWith.Space, FollowWith.Indent, FollowWith.AlignColumn };
