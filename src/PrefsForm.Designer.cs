@@ -16,8 +16,6 @@ namespace FenlaLia {
             SetPref("Doxygen", "CommandPrefix", mDoxyPrefix);
             SetPref("Misc", "UserName", uUserNameComboBox.Text);
             SetPref("Misc", "Language", uLanguageComboBox.Text);
-            string accessLevels, thisName, dateCulture;
-            bool oldLiveCreate, oldLiveTabNav;
             string language = uLanguageComboBox.Text.ToLowerInvariant();
             switch (language) {
             case "english (uk)":
@@ -31,11 +29,10 @@ namespace FenlaLia {
             SetPref("Doxygen", "SuppressBriefTags", CheckBoxToText(uSuppressBriefTagCheckBox));
             SetPref("Doxygen", "FullClassDecl", CheckBoxToText(uDoxyFullClassDeclOption));
             SetPref("DocComment", "ImmediateDelete", uDeleteInvalidsCombo.SelectedIndex != 0 ? "true" : "false");
-            accessLevels = uAccessLevelCombo.Text;
-            SetPref("Format", "AccessLevelsToComment", accessLevels);
+            SetPref("Format", "AccessLevelsToComment", uAccessLevelCombo.Text);
             SetPref("Format", "AccessLevelsApplyToAllCmds", uAccessCmdsCombo.SelectedIndex == 0 ? "false" : "true");
             SetPref("Format", "DeleteIllegalBlock", CheckBoxToText(uDeleteIllegalBlockOption));
-            thisName = uThisNamingComboBox.Text;
+            string thisName = uThisNamingComboBox.Text;
             if (thisName.Contains("namespace")) {
                 thisName = "%classname%";
             } else if (thisName.Contains("class")) {
@@ -63,7 +60,7 @@ namespace FenlaLia {
             SetPref("DocComment", "DocAllAddFileHeader", CheckBoxToText(uDocAllAddFileHeaderCheckBox));
             SetPref("Variables", "StyleCop", CheckBoxToText(uStyleCopCheckBox));
             SetPref("DocComment", "AutoDocReplacements", CheckBoxToText(uAutoDocReplsCheckBox));
-            dateCulture = uDateCultureCombo.SelectedItem as string;
+            string dateCulture = uDateCultureCombo.SelectedItem as string;
             if (dateCulture == "(Current culture)") {
                 dateCulture = string.Empty;
             } else {
@@ -80,8 +77,8 @@ namespace FenlaLia {
                 liveSettingsChanged = true;
             }
             bool oldLiveUpdate = GetPrefBool("DocComment", "LiveCommentUpdate", true, null);
-            oldLiveCreate = GetPrefBool("DocComment", "LiveCommentCreation", true, null);
-            oldLiveTabNav = GetPrefBool("DocComment", "LiveTabNav", false, null);
+            bool oldLiveCreate = GetPrefBool("DocComment", "LiveCommentCreation", true, null);
+            bool oldLiveTabNav = GetPrefBool("DocComment", "LiveTabNav", false, null);
             SetPref("DocComment", "LiveCommentUpdate", CheckBoxToText(uLiveUpdateOption));
             SetPref("DocComment", "LiveSLCommentUpdate", CheckBoxToText(uLiveUpdateOption));
             SetPref("DocComment", "LiveTabNav", CheckBoxToText(uLiveTabNavOption));
