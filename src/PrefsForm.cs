@@ -193,17 +193,17 @@ namespace FenlaLia
             // CustomAttributeData text looks like
             // [System.Reflection.AssemblyTitleAttribute("Elrevan Utils Add-in")]. Cutting after
             // the first quote and then before " Add" leaves "Elrevan Utils".
-            int e = str.IndexOf('"');
-            if (e >= 0)
+            int index = str.IndexOf('"');
+            if (index >= 0)
             {
-              str = str.Substring(e + 1);
+              str = str.Substring(index + 1);
             }
             // A title without " Add" is not used. The loop moves on and ends at the fixed fallback
             // name.
-            e = str.IndexOf(" Add");
-            if (e >= 0)
+            index = str.IndexOf(" Add");
+            if (index >= 0)
             {
-              return str.Substring(0, e);
+              return str.Substring(0, index);
             }
           }
         }
